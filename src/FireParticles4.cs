@@ -1,0 +1,21 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class FireParticles4 : MonoBehaviour {
+
+
+    public void Update() {
+        RaycastHit hit = default(RaycastHit);
+        Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
+        if (Input.GetMouseButtonDown(0)) {
+            // Surfaces farther than 200 units along the ray are ignored, so such clicks spawn
+            // nothing.
+            if (Physics.Raycast(ray, out hit, 200)) {
+                GameObject fire = UnityEngine.Object.Instantiate(ParticleA, hit.point, Quaternion.identity) as GameObject;
+                Destroy(fire, 12);
+            }
+        }
+    }
+
+}
