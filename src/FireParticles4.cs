@@ -3,7 +3,7 @@ using UnityEngine;
 
 [Serializable]
 public partial class FireParticles4 : MonoBehaviour {
-
+    public GameObject ParticleA;
 
     public void Update() {
         RaycastHit hit = default(RaycastHit);

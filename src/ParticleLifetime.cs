@@ -3,7 +3,8 @@ using UnityEngine;
 
 [Serializable]
 public partial class ParticleLifetime : MonoBehaviour {
-
+    public float particle_time;
+    private float time_ExpTime;
 
     public void Start() {
         this.time_ExpTime = 0;
