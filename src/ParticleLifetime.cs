@@ -12,7 +12,7 @@ public partial class ParticleLifetime : MonoBehaviour {
 
     public void Update() {
         // A lifetime of zero or less destroys the object on its first Update.
-        if ((this.time_ExpTime >= particle_time)) {
+        if (this.time_ExpTime >= particle_time) {
             Destroy(this.gameObject);
         } else {
             this.time_ExpTime += Time.deltaTime;
